@@ -31,7 +31,7 @@ internal sealed partial class _SmallBasicProgram
             congrad = (Microsoft.SmallBasic.Library.Primitive)0d;
         }
         // The window is cleared before drawing so the results page does not overlap the last
-        // question. Only drawn text is removed here. Controls are handled through separate calls.
+        // question. Clear removes the drawn text and the controls, the text boxes and "next" too.
         Microsoft.SmallBasic.Library.GraphicsWindow.Clear();
         // congrad only ever holds 0 or 1 here. It chooses between the two headings, and the
         // percentage lines under each heading are the same.

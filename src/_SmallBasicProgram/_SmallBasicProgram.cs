@@ -1,5 +1,3 @@
-namespace _SmallBasicProgram
-{
  using Microsoft.SmallBasic.Library;
  using Microsoft.SmallBasic.Library.Internal;
  
@@ -167,8 +165,8 @@ namespace _SmallBasicProgram
       liner = Shapes.AddRectangle(2000, 1);
       linel = Shapes.AddRectangle(2000, 1);
       GraphicsWindow.MouseMove+= new SmallBasicCallback(mousemovedmainmenu);
-      // Nothing in this file removes a ButtonClicked handler. Every "+=" adds to the handlers
-      // already attached, so one click runs each handler subscribed so far, not only the newest.
+      // ButtonClicked holds one handler, so every "+=" replaces the one before it, and one click
+      // runs only the newest handler.
       Controls.ButtonClicked+= new SmallBasicCallback(buttonclicked_mu);
       // _Main returns once the handlers are attached. Everything after that happens in the click
       // and mouse-move handlers.
@@ -184,8 +182,8 @@ namespace _SmallBasicProgram
     {
       if (Primitive.ConvertToBoolean(Controls.LastClickedButton == button_m)) 
       {
-        // This is added as an extra subscriber. The click that triggered it has already been
-        // dispatched, so buttonclicked_m runs on the next click.
+        // This replaces buttonclicked_mu as the handler. The click that triggered it has already
+        // been dispatched, so buttonclicked_m runs on the next click.
         Controls.ButtonClicked+= new SmallBasicCallback(buttonclicked_m);
       }
       else if (Primitive.ConvertToBoolean(Controls.LastClickedButton == button_d)) 
@@ -410,4 +408,3 @@ namespace _SmallBasicProgram
       Controls.ButtonClicked+= new SmallBasicCallback(buttonclicked_m1_8);
     }
   }
-}
