@@ -39,6 +39,14 @@ public class QuizTests
     Click(caption);
   }
 
+  // Starts the program and opens one subject's test, at its first question.
+  static void StartTest(string subject, string test)
+  {
+    Start();
+    Open(subject);
+    Open(test);
+  }
+
   static void Answer(params string[] answers)
   {
     foreach (string answer in answers)
@@ -113,9 +121,7 @@ public class QuizTests
   [Fact]
   public void MultiplicationTest1ScoresSevenRightAs70()
   {
-    Start();
-    Open("Multiplication");
-    Open("test 1");
+    StartTest("Multiplication", "test 1");
     Answer("18", "45", "24", "36", "28", "54", "144", "0", "0", "0");
     AssertResults("CONGRADULATIONS!", "70", new[] { "18", "3 x 6", "18" }, new[] { "0", "8 x 12", "96" });
   }
@@ -123,9 +129,7 @@ public class QuizTests
   [Fact]
   public void MultiplicationTest2HasAWorkingOutBoxOnEveryQuestion()
   {
-    Start();
-    Open("Multiplication");
-    Open("test 2");
+    StartTest("Multiplication", "test 2");
     Assert.Equal(new[] { "Answer the following:", "34 x 44" }, Texts());
     foreach (string answer in new[] { "1496", "1144", "874", "3139", "5248", "2765", "975", "473", "2211", "6675" })
     {
@@ -138,9 +142,7 @@ public class QuizTests
   [Fact]
   public void MultiplicationTest3MarksAgainstTheComputedProducts()
   {
-    Start();
-    Open("Multiplication");
-    Open("test 3");
+    StartTest("Multiplication", "test 3");
     Assert.Equal(new[] { "Answer the following:", "657 x 621" }, Texts());
     Answer("407997", "405202", "156821", "231495", "158242", "325829", "694323", "20703", "54243", "188811");
     AssertResults("CONGRADULATIONS!", "100", new[] { "407997", "657 x 621", "407997" }, new[] { "188811", "189 x 999", "188811" });
@@ -149,9 +151,7 @@ public class QuizTests
   [Fact]
   public void DivisionTest1MarksWholeQuotients()
   {
-    Start();
-    Open("Division");
-    Open("test 1");
+    StartTest("Division", "test 1");
     Answer("2", "6", "3", "4", "2", "5", "2", "2", "2", "2");
     AssertResults("CONGRADULATIONS!", "100", new[] { "2", "8  % 4", "2" }, new[] { "2", "12 % 6", "2" });
   }
@@ -159,9 +159,7 @@ public class QuizTests
   [Fact]
   public void DivisionTest2MarksWholeQuotients()
   {
-    Start();
-    Open("Division");
-    Open("test 2");
+    StartTest("Division", "test 2");
     Answer("10", "7", "14", "23", "2", "15", "17", "25", "14", "22");
     AssertResults("CONGRADULATIONS!", "100", new[] { "10", "20 % 2", "10" }, new[] { "22", "88 % 4", "22" });
   }
@@ -169,9 +167,7 @@ public class QuizTests
   [Fact]
   public void DivisionTest3MarksWholeQuotients()
   {
-    Start();
-    Open("Division");
-    Open("test 3");
+    StartTest("Division", "test 3");
     Answer("25", "25", "11", "41", "33", "88", "111", "12", "63", "32");
     AssertResults("CONGRADULATIONS!", "100", new[] { "25", "825   % 33", "25" }, new[] { "32", "14528 % 454", "32" });
   }
@@ -179,15 +175,11 @@ public class QuizTests
   [Fact]
   public void FiveRightPassesWith50AndFourRightFailsWith40()
   {
-    Start();
-    Open("Multiplication");
-    Open("test 1");
+    StartTest("Multiplication", "test 1");
     Answer("18", "45", "24", "36", "28", "0", "0", "0", "0", "0");
     AssertResults("CONGRADULATIONS!", "50", new[] { "18", "3 x 6", "18" }, new[] { "0", "8 x 12", "96" });
 
-    Start();
-    Open("Division");
-    Open("test 2");
+    StartTest("Division", "test 2");
     Answer("10", "7", "14", "23", "0", "0", "0", "0", "0", "0");
     AssertResults("OoooOps!  ", "40", new[] { "10", "20 % 2", "10" }, new[] { "0", "88 % 4", "22" });
   }
@@ -195,9 +187,7 @@ public class QuizTests
   [Fact]
   public void AnEmptyAnswerEarnsNothingAndIsListedEmpty()
   {
-    Start();
-    Open("Multiplication");
-    Open("test 2");
+    StartTest("Multiplication", "test 2");
     Answer("1496", "1144", "874", "3139", "", "2765", "975", "473", "2211", "6675");
     Assert.Equal(new[] { "", "82 x 64", "5248" }, Row(220));
     AssertResults("CONGRADULATIONS!", "90", new[] { "1496", "34 x 44", "1496" }, new[] { "6675", "89 x 75", "6675" });
@@ -206,9 +196,7 @@ public class QuizTests
   [Fact]
   public void AWrongFirstAnswerLetsTheLaterRightAnswersCountFromNothing()
   {
-    Start();
-    Open("Division");
-    Open("test 3");
+    StartTest("Division", "test 3");
     // The answer is compared as typed: a leading space makes it wrong.
     Answer(" 25", "25", "11", "41", "33", "88", "111", "12", "63", "32");
     AssertResults("CONGRADULATIONS!", "90", new[] { " 25", "825   % 33", "25" }, new[] { "32", "14528 % 454", "32" });
