@@ -151,17 +151,16 @@ internal sealed partial class _SmallBasicProgram
     {
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Controls.LastClickedButton == button_dm1))
         {
-            // This only registers the level handler. The level screen is drawn when that handler
-            // runs on a later click event, not during this call.
-            Microsoft.SmallBasic.Library.Controls.ButtonClicked += new Microsoft.SmallBasic.Library.SmallBasicCallback(buttonclicked_d_m1);
+            // The level screen is drawn on this same click.
+            buttonclicked_d_m1();
         }
         else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Controls.LastClickedButton == button_dm2))
         {
-            Microsoft.SmallBasic.Library.Controls.ButtonClicked += new Microsoft.SmallBasic.Library.SmallBasicCallback(buttonclicked_d_m2);
+            buttonclicked_d_m2();
         }
         else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Controls.LastClickedButton == button_dm3))
         {
-            Microsoft.SmallBasic.Library.Controls.ButtonClicked += new Microsoft.SmallBasic.Library.SmallBasicCallback(buttonclicked_d_m3);
+            buttonclicked_d_m3();
         }
     }
 

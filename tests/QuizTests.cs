@@ -32,19 +32,12 @@ public class QuizTests
     Shown().OfType<Button>().Single(button => button.Text == caption).PerformClick();
   }
 
-  // A menu button's first click arms the next screen and the second opens it.
-  static void Open(string caption)
-  {
-    Click(caption);
-    Click(caption);
-  }
-
   // Starts the program and opens one subject's test, at its first question.
   static void StartTest(string subject, string test)
   {
     Start();
-    Open(subject);
-    Open(test);
+    Click(subject);
+    Click(test);
   }
 
   static void Answer(params string[] answers)
@@ -96,11 +89,9 @@ public class QuizTests
   }
 
   [Fact]
-  public void ASubjectOrTestButtonArmsOnTheFirstClickAndOpensOnTheSecond()
+  public void ASubjectOrTestButtonOpensItsScreenOnOneClick()
   {
     Start();
-    Click("Multiplication");
-    Assert.Equal(new[] { "Choose your subject" }, Texts());
     Click("Multiplication");
     Assert.Equal(new[] { "test 1", "test 2", "test 3" }, Shown().Select(control => control.Text));
     Assert.Equal(new[] { "Simple multiplication Sums", "moderate multiplication Sums", "Advanced Multiplication sums" }, Texts());
@@ -108,14 +99,14 @@ public class QuizTests
     Cursor.Position = GraphicsWindow.Form.PointToScreen(new Point(100, 100));
     Application.DoEvents();
     Click("test 1");
-    Assert.Equal(3, Texts().Count);
-    Click("test 1");
     Assert.Equal(new[] { "Answer the following:", "3 x 6" }, Texts());
 
     Start();
-    Open("Division");
+    Click("Division");
     Assert.Equal(new[] { "test 1", "test 2", "test 3" }, Shown().Select(control => control.Text));
     Assert.Equal(new[] { "Simple Division Sums", "Moderate Division Sums", "Advanced Division sums" }, Texts());
+    Click("test 2");
+    Assert.Equal(new[] { "Answer the following:", "20 % 2" }, Texts());
   }
 
   [Fact]

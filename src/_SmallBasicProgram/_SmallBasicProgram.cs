@@ -175,20 +175,19 @@
     }
 
     /// <summary>
-    /// This runs on every button click. It attaches the next screen's handler only when the click
-    /// came from one of the two subject buttons; other clicks leave it with nothing to do.
+    /// This runs on every button click. It opens the next screen only when the click came from
+    /// one of the two subject buttons; other clicks leave it with nothing to do.
     /// </summary>
     static internal void buttonclicked_mu()
     {
       if (Primitive.ConvertToBoolean(Controls.LastClickedButton == button_m)) 
       {
-        // This replaces buttonclicked_mu as the handler. The click that triggered it has already
-        // been dispatched, so buttonclicked_m runs on the next click.
-        Controls.ButtonClicked+= new SmallBasicCallback(buttonclicked_m);
+        // The subject's screen opens on this same click, and it attaches its own handler.
+        buttonclicked_m();
       }
       else if (Primitive.ConvertToBoolean(Controls.LastClickedButton == button_d)) 
       {
-        Controls.ButtonClicked+= new SmallBasicCallback(buttonclicked_d);
+        buttonclicked_d();
       }
 
     }
@@ -212,22 +211,22 @@
     }
 
     /// <summary>
-    /// This follows the same pattern as buttonclicked_mu. The matched test button attaches its
-    /// level handler, which takes effect on the following click.
+    /// This follows the same pattern as buttonclicked_mu. The matched test button opens its
+    /// level on the same click.
     /// </summary>
     static internal void buttonclicked_mm()
     {
       if (Primitive.ConvertToBoolean(Controls.LastClickedButton == button_mm1)) 
       {
-        Controls.ButtonClicked+= new SmallBasicCallback(buttonclicked_mm1);
+        buttonclicked_mm1();
       }
       else if (Primitive.ConvertToBoolean(Controls.LastClickedButton == button_mm2)) 
       {
-        Controls.ButtonClicked+= new SmallBasicCallback(buttonclicked_mm2);
+        buttonclicked_mm2();
       }
       else if (Primitive.ConvertToBoolean(Controls.LastClickedButton == button_mm3)) 
       {
-        Controls.ButtonClicked+= new SmallBasicCallback(buttonclicked_mm3);
+        buttonclicked_mm3();
       }
 
     }
