@@ -1,4 +1,3 @@
-#pragma warning disable 109
 using Microsoft.SmallBasic.Library;
 
 
@@ -46,54 +45,54 @@ internal sealed partial class _SmallBasicProgram
 		{
 			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(180d), (Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)("OoooOps!  "));
 			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(230d), (Microsoft.SmallBasic.Library.Primitive)(30d), (Microsoft.SmallBasic.Library.Primitive)("Your percentage"));
-			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(240d), (Microsoft.SmallBasic.Library.Primitive)(50d), (Microsoft.SmallBasic.Library.Primitive)(percentage));
+			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(240d), (Microsoft.SmallBasic.Library.Primitive)(50d), percentage);
 		}
 		 else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(congrad == (Microsoft.SmallBasic.Library.Primitive)(1d)))
 		{
 			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(180d), (Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)("CONGRADULATIONS!"));
 			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(230d), (Microsoft.SmallBasic.Library.Primitive)(30d), (Microsoft.SmallBasic.Library.Primitive)("Your percentage"));
-			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(240d), (Microsoft.SmallBasic.Library.Primitive)(50d), (Microsoft.SmallBasic.Library.Primitive)(percentage));
+			Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(240d), (Microsoft.SmallBasic.Library.Primitive)(50d), percentage);
 		}
 		// Each row is 20 pixels below the last, starting at y = 140. Row i sits at y = 140 + 20 *
 		// (i - 1), so row 10 is at 320. The question and answer columns below use the same y
 		// values, so each row lines up across all three columns.
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(140d), (Microsoft.SmallBasic.Library.Primitive)(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(1d))));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(160d), (Microsoft.SmallBasic.Library.Primitive)(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(2d))));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(180d), (Microsoft.SmallBasic.Library.Primitive)(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(3d))));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(4d))));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(220d), (Microsoft.SmallBasic.Library.Primitive)(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(5d))));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(240d), (Microsoft.SmallBasic.Library.Primitive)(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(6d))));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(260d), (Microsoft.SmallBasic.Library.Primitive)(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(7d))));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(280d), (Microsoft.SmallBasic.Library.Primitive)(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(8d))));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(300d), (Microsoft.SmallBasic.Library.Primitive)(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(9d))));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(320d), (Microsoft.SmallBasic.Library.Primitive)(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(10d))));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(140d), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(1d)));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(160d), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(2d)));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(180d), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(3d)));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(200d), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(4d)));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(220d), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(5d)));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(240d), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(6d)));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(260d), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(7d)));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(280d), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(8d)));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(300d), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(9d)));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(320d), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(array, (Microsoft.SmallBasic.Library.Primitive)(10d)));
 		// The column headings are at y = 100, above the first row at 140. Learner answers are at x
 		// = 10, questions at x = 200 and memorandum answers at x = 380.
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)(100d), (Microsoft.SmallBasic.Library.Primitive)("Your Answers:"));
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(100d), (Microsoft.SmallBasic.Library.Primitive)("The Questions:"));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(140d), (Microsoft.SmallBasic.Library.Primitive)(d1_1));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(160d), (Microsoft.SmallBasic.Library.Primitive)(d1_2));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(180d), (Microsoft.SmallBasic.Library.Primitive)(d1_3));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(d1_4));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(220d), (Microsoft.SmallBasic.Library.Primitive)(d1_5));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(240d), (Microsoft.SmallBasic.Library.Primitive)(d1_6));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(260d), (Microsoft.SmallBasic.Library.Primitive)(d1_7));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(280d), (Microsoft.SmallBasic.Library.Primitive)(d1_8));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(300d), (Microsoft.SmallBasic.Library.Primitive)(d1_9));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(320d), (Microsoft.SmallBasic.Library.Primitive)(d1_10));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(140d), d1_1);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(160d), d1_2);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(180d), d1_3);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(200d), d1_4);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(220d), d1_5);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(240d), d1_6);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(260d), d1_7);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(280d), d1_8);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(300d), d1_9);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(320d), d1_10);
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(100d), (Microsoft.SmallBasic.Library.Primitive)("Memorandum Answers:"));
 		// These are the stored quotients, not the question text, so this column shows numbers such
 		// as 25 and 32.
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(140d), (Microsoft.SmallBasic.Library.Primitive)(d1_1a));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(160d), (Microsoft.SmallBasic.Library.Primitive)(d1_2a));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(180d), (Microsoft.SmallBasic.Library.Primitive)(d1_3a));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(d1_4a));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(220d), (Microsoft.SmallBasic.Library.Primitive)(d1_5a));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(240d), (Microsoft.SmallBasic.Library.Primitive)(d1_6a));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(260d), (Microsoft.SmallBasic.Library.Primitive)(d1_7a));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(280d), (Microsoft.SmallBasic.Library.Primitive)(d1_8a));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(300d), (Microsoft.SmallBasic.Library.Primitive)(d1_9a));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(320d), (Microsoft.SmallBasic.Library.Primitive)(d1_10a));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(140d), d1_1a);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(160d), d1_2a);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(180d), d1_3a);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(200d), d1_4a);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(220d), d1_5a);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(240d), d1_6a);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(260d), d1_7a);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(280d), d1_8a);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(300d), d1_9a);
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(380d), (Microsoft.SmallBasic.Library.Primitive)(320d), d1_10a);
 		// A Done button at (550, 370) lets the learner leave the results page.
 		Microsoft.SmallBasic.Library.Controls.AddButton((Microsoft.SmallBasic.Library.Primitive)("Done"), (Microsoft.SmallBasic.Library.Primitive)(550d), (Microsoft.SmallBasic.Library.Primitive)(370d));
 		// The handler added here ends the program on the next button click.
@@ -162,7 +161,7 @@ internal sealed partial class _SmallBasicProgram
 		Microsoft.SmallBasic.Library.Controls.SetSize(textbox_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(45d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(button_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(80d));
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)("Answer the following:"));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), (Microsoft.SmallBasic.Library.Primitive)(d1_1));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), d1_1);
 		// The scratch pad is a multi-line box, 150 wide by 440 tall, down the right edge at x =
 		// 470. Its text is never read, so working typed there has no effect on the score.
 		workingoutblock = Microsoft.SmallBasic.Library.Controls.AddMultiLineTextBox((Microsoft.SmallBasic.Library.Primitive)(470d), (Microsoft.SmallBasic.Library.Primitive)(0d));
@@ -197,7 +196,7 @@ internal sealed partial class _SmallBasicProgram
 		Microsoft.SmallBasic.Library.Controls.SetSize(textbox_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(45d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(button_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(80d));
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)("Answer the following:"));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), (Microsoft.SmallBasic.Library.Primitive)(d1_2));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), d1_2);
 		workingoutblock = Microsoft.SmallBasic.Library.Controls.AddMultiLineTextBox((Microsoft.SmallBasic.Library.Primitive)(470d), (Microsoft.SmallBasic.Library.Primitive)(0d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(workingoutblock, (Microsoft.SmallBasic.Library.Primitive)(150d), (Microsoft.SmallBasic.Library.Primitive)(440d));
 		// The handler added here marks question two on the next click.
@@ -222,7 +221,7 @@ internal sealed partial class _SmallBasicProgram
 		Microsoft.SmallBasic.Library.Controls.SetSize(textbox_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(45d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(button_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(80d));
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)("Answer the following:"));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), (Microsoft.SmallBasic.Library.Primitive)(d1_3));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), d1_3);
 		workingoutblock = Microsoft.SmallBasic.Library.Controls.AddMultiLineTextBox((Microsoft.SmallBasic.Library.Primitive)(470d), (Microsoft.SmallBasic.Library.Primitive)(0d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(workingoutblock, (Microsoft.SmallBasic.Library.Primitive)(150d), (Microsoft.SmallBasic.Library.Primitive)(440d));
 		// The handler added here marks question three on the next click.
@@ -247,7 +246,7 @@ internal sealed partial class _SmallBasicProgram
 		Microsoft.SmallBasic.Library.Controls.SetSize(textbox_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(45d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(button_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(80d));
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)("Answer the following:"));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), (Microsoft.SmallBasic.Library.Primitive)(d1_4));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), d1_4);
 		workingoutblock = Microsoft.SmallBasic.Library.Controls.AddMultiLineTextBox((Microsoft.SmallBasic.Library.Primitive)(470d), (Microsoft.SmallBasic.Library.Primitive)(0d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(workingoutblock, (Microsoft.SmallBasic.Library.Primitive)(150d), (Microsoft.SmallBasic.Library.Primitive)(440d));
 		// The handler added here marks question four on the next click.
@@ -272,7 +271,7 @@ internal sealed partial class _SmallBasicProgram
 		Microsoft.SmallBasic.Library.Controls.SetSize(textbox_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(45d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(button_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(80d));
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)("Answer the following:"));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), (Microsoft.SmallBasic.Library.Primitive)(d1_5));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), d1_5);
 		workingoutblock = Microsoft.SmallBasic.Library.Controls.AddMultiLineTextBox((Microsoft.SmallBasic.Library.Primitive)(470d), (Microsoft.SmallBasic.Library.Primitive)(0d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(workingoutblock, (Microsoft.SmallBasic.Library.Primitive)(150d), (Microsoft.SmallBasic.Library.Primitive)(440d));
 		// The handler added here marks question five on the next click.
@@ -297,7 +296,7 @@ internal sealed partial class _SmallBasicProgram
 		Microsoft.SmallBasic.Library.Controls.SetSize(textbox_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(45d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(button_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(80d));
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)("Answer the following:"));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), (Microsoft.SmallBasic.Library.Primitive)(d1_6));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), d1_6);
 		workingoutblock = Microsoft.SmallBasic.Library.Controls.AddMultiLineTextBox((Microsoft.SmallBasic.Library.Primitive)(470d), (Microsoft.SmallBasic.Library.Primitive)(0d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(workingoutblock, (Microsoft.SmallBasic.Library.Primitive)(150d), (Microsoft.SmallBasic.Library.Primitive)(440d));
 		// The handler added here marks question six on the next click.
@@ -322,7 +321,7 @@ internal sealed partial class _SmallBasicProgram
 		Microsoft.SmallBasic.Library.Controls.SetSize(textbox_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(45d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(button_m1, (Microsoft.SmallBasic.Library.Primitive)(80d), (Microsoft.SmallBasic.Library.Primitive)(80d));
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(200d), (Microsoft.SmallBasic.Library.Primitive)(10d), (Microsoft.SmallBasic.Library.Primitive)("Answer the following:"));
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), (Microsoft.SmallBasic.Library.Primitive)(d1_7));
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)(270d), (Microsoft.SmallBasic.Library.Primitive)(30d), d1_7);
 		workingoutblock = Microsoft.SmallBasic.Library.Controls.AddMultiLineTextBox((Microsoft.SmallBasic.Library.Primitive)(470d), (Microsoft.SmallBasic.Library.Primitive)(0d));
 		Microsoft.SmallBasic.Library.Controls.SetSize(workingoutblock, (Microsoft.SmallBasic.Library.Primitive)(150d), (Microsoft.SmallBasic.Library.Primitive)(440d));
 		// The handler added here marks question seven on the next click.
