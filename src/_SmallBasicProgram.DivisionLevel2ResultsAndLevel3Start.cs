@@ -16,7 +16,7 @@ internal sealed partial class _SmallBasicProgram
 		// The answer is stored under key 10, matching the question number. The results table reads
 		// keys 1 to 10 back in that order.
 		array = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(answer_m, array, (Microsoft.SmallBasic.Library.Primitive)(10d));
-		// The typed text has to equal the computed quotient, 14528 / 454 = 32, for the answer to
+		// The typed text has to equal the computed quotient, 88 / 4 = 22, for the answer to
 		// count.
 		if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(answer_m == d1_10a))
 		{

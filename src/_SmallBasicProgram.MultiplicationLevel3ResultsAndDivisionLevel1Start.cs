@@ -290,7 +290,7 @@ internal sealed partial class _SmallBasicProgram
         Microsoft.SmallBasic.Library.GraphicsWindow.DrawText((Microsoft.SmallBasic.Library.Primitive)270d, (Microsoft.SmallBasic.Library.Primitive)30d, d1_4);
         workingoutblock = Microsoft.SmallBasic.Library.Controls.AddMultiLineTextBox((Microsoft.SmallBasic.Library.Primitive)470d, (Microsoft.SmallBasic.Library.Primitive)0d);
         Microsoft.SmallBasic.Library.Controls.SetSize(workingoutblock, (Microsoft.SmallBasic.Library.Primitive)150d, (Microsoft.SmallBasic.Library.Primitive)440d);
-        // After question 4 is scored, the next click is handed to buttonclicked_d1_5.
+        // After question 3 is scored, the next click is handed to buttonclicked_d1_4.
         Microsoft.SmallBasic.Library.Controls.ButtonClicked += new Microsoft.SmallBasic.Library.SmallBasicCallback(buttonclicked_d1_4);
     }
 
